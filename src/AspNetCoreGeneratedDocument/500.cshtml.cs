@@ -1,0 +1,60 @@
+#pragma warning disable 1591
+
+namespace AspNetCoreGeneratedDocument
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Linq;
+    using global::System.Threading.Tasks;
+    using global::Microsoft.AspNetCore.Mvc;
+    using global::Microsoft.AspNetCore.Mvc.Rendering;
+    using global::Microsoft.AspNetCore.Mvc.ViewFeatures;
+    using global::Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Views.Error.DefaultErrorComponent;
+    [global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemMetadataAttribute("Identifier", "/Views/Error/500.cshtml")]
+    #line hidden
+    [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
+    internal sealed class Views_Error_500 : global::Microsoft.AspNetCore.Mvc.Razor.RazorPage<Volo.Abp.AspNetCore.Mvc.UI.Theme.Shared.Views.Error.AbpErrorViewModel>
+    {
+        #pragma warning disable 1998
+        public async override global::System.Threading.Tasks.Task ExecuteAsync()
+        {
+            WriteLiteral("\r\n");
+            // model and defaultErrorMessageKey must match the component's InvokeAsync parameter
+            // names, because binding is by name at runtime. "500Message" is a localization key
+            // that the component resolves.
+            global::Microsoft.AspNetCore.Html.IHtmlContent __tmp = await Microsoft.AspNetCore.Mvc.Rendering.ViewComponentHelperExtensions.InvokeAsync<Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Views.Error.DefaultErrorComponent.LeptonXErrorViewComponent>(Component, 
+#nullable restore
+#line (2,30)-(2,92) 3 "Views\Error\500.cshtml"
+new { model = Model, defaultErrorMessageKey = "500Message" }
+
+#line default
+#line hidden
+#nullable disable
+            );
+            // Writing happens only after the component has completed. An exception inside the
+            // component means none of its markup is emitted.
+            Write(
+#nullable restore
+#line (2,30)-(2,92) 3 "Views\Error\500.cshtml"
+                                                     __tmp
+
+#line default
+#line hidden
+#nullable disable
+            );
+        }
+        #pragma warning restore 1998
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IModelExpressionProvider ModelExpressionProvider { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IUrlHelper Url { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IViewComponentHelper Component { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IJsonHelper Json { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IHtmlHelper<Volo.Abp.AspNetCore.Mvc.UI.Theme.Shared.Views.Error.AbpErrorViewModel> Html { get; private set; } = default!;
+    }
+}
+#pragma warning restore 1591
