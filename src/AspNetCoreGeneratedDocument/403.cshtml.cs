@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Error_403), @"mvc.1.0.view", @"/Views/Error/403.cshtml")]
 namespace AspNetCoreGeneratedDocument
 {
     using global::System;

@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Themes_LeptonX_Layouts_PublicWebsite__Footer), @"mvc.1.0.view", @"/Themes/LeptonX/Layouts/PublicWebsite/_Footer.cshtml")]
 namespace AspNetCoreGeneratedDocument
 {
     using global::System;

@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Themes_LeptonX__ViewImports), @"mvc.1.0.view", @"/Themes/LeptonX/_ViewImports.cshtml")]
 namespace AspNetCoreGeneratedDocument
 {
     using global::System;

@@ -8,6 +8,8 @@ using Microsoft.AspNetCore.Razor.Hosting;
 using Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Navigation;
 using Volo.Abp.UI.Navigation;
 
+[assembly: RazorCompiledItem(typeof(LeptonXMainMenuViews.MainMenuItemView), "mvc.1.0.view", "/Themes/LeptonX/Components/PublicWebsite/MainMenu/_MenuItem.cshtml")]
+
 namespace LeptonXMainMenuViews
 {
     [RazorCompiledItemMetadata("Identifier", "/Themes/LeptonX/Components/PublicWebsite/MainMenu/_MenuItem.cshtml")]

@@ -1,0 +1,6 @@
+namespace Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Navigation;
+
+public class MenuViewModel
+{
+    public List<MenuItemViewModel> Items { get; set; } = new();
+}

@@ -1,0 +1,13 @@
+using Volo.Abp.UI.Navigation;
+
+namespace Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Themes.LeptonX.Components.PublicWebsite.UserMenu;
+
+/// <summary>
+/// The public-website layout's user menu: the top-menu one.
+/// </summary>
+public class UserMenuViewComponent : TopMenu.UserMenu.UserMenuViewComponent
+{
+    public UserMenuViewComponent(IMenuManager menuManager) : base(menuManager)
+    {
+    }
+}

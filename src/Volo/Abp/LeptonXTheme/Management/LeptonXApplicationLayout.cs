@@ -1,0 +1,9 @@
+namespace Volo.Abp.LeptonXTheme.Management;
+
+public enum LeptonXApplicationLayout
+{
+    SideMenu,
+    TopMenu,
+    PublicWebsite,
+    ThemeOptionsBased
+}
