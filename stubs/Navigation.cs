@@ -64,12 +64,9 @@ public class MenuConfigurationContext
 {
     public ApplicationMenu Menu { get; }
 
-    public IServiceProvider ServiceProvider { get; }
-
-    public MenuConfigurationContext(ApplicationMenu menu, IServiceProvider serviceProvider)
+    public MenuConfigurationContext(ApplicationMenu menu)
     {
         Menu = menu;
-        ServiceProvider = serviceProvider;
     }
 }
 
@@ -89,17 +86,15 @@ public interface IMenuManager
 public class MenuManager : IMenuManager
 {
     private readonly IEnumerable<IMenuContributor> _contributors;
-    private readonly IServiceProvider _serviceProvider;
 
-    public MenuManager(IEnumerable<IMenuContributor> contributors, IServiceProvider serviceProvider)
+    public MenuManager(IEnumerable<IMenuContributor> contributors)
     {
         _contributors = contributors;
-        _serviceProvider = serviceProvider;
     }
 
     public async Task<ApplicationMenu> GetAsync(string name)
     {
-        var context = new MenuConfigurationContext(new ApplicationMenu(name), _serviceProvider);
+        var context = new MenuConfigurationContext(new ApplicationMenu(name));
         foreach (var contributor in _contributors)
         {
             await contributor.ConfigureMenuAsync(context);
