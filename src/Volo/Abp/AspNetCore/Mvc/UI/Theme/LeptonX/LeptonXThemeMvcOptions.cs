@@ -7,7 +7,7 @@ namespace Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX;
 
 public class LeptonXThemeMvcOptions
 {
-    public string ApplicationLayout { get; set; } = "~/Themes/LeptonX/Layouts/Application/SideMenuLayout.cshtml";
+    public string ApplicationLayout { get; set; } = LeptonXMvcLayouts.SideMenu;
 
     public string? AccountLayoutBackgroundStyle { get; set; }
 

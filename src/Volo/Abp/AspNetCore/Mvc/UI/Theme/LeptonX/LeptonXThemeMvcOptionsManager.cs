@@ -40,20 +40,20 @@ public class LeptonXThemeMvcOptionsManager : AbpDynamicOptionsManager<LeptonXThe
             switch (layout)
             {
                 case LeptonXApplicationLayout.SideMenu:
-                    options.ApplicationLayout = "~/Themes/LeptonX/Layouts/Application/SideMenuLayout.cshtml";
+                    options.ApplicationLayout = LeptonXMvcLayouts.SideMenu;
                     break;
                 case LeptonXApplicationLayout.TopMenu:
-                    options.ApplicationLayout = "~/Themes/LeptonX/Layouts/Application/TopMenuLayout.cshtml";
+                    options.ApplicationLayout = LeptonXMvcLayouts.TopMenu;
                     break;
                 case LeptonXApplicationLayout.PublicWebsite:
-                    options.ApplicationLayout = "~/Themes/LeptonX/Layouts/PublicWebsite/Default.cshtml";
+                    options.ApplicationLayout = LeptonXMvcLayouts.PublicWebsite;
                     break;
                 // ThemeOptionsBased keeps the ApplicationLayout set in code.
                 case LeptonXApplicationLayout.ThemeOptionsBased:
                     break;
                 // Numeric values with no named member end up here and get the side menu.
                 default:
-                    options.ApplicationLayout = "~/Themes/LeptonX/Layouts/Application/SideMenuLayout.cshtml";
+                    options.ApplicationLayout = LeptonXMvcLayouts.SideMenu;
                     break;
             }
         }

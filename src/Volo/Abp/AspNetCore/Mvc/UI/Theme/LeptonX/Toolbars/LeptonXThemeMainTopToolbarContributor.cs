@@ -34,15 +34,15 @@ public class LeptonXThemeMainTopToolbarContributor : IToolbarContributor
                 // path, such as a custom layout, adds no user menu.
                 switch (options.Value.ApplicationLayout)
                 {
-                    case "~/Themes/LeptonX/Layouts/Application/TopMenuLayout.cshtml":
+                    case LeptonXMvcLayouts.TopMenu:
                         // Inserting at index 0 puts the user menu ahead of the general settings
                         // item added above.
                         context.Toolbar.Items.Insert(0, new ToolbarItem(typeof(Themes.LeptonX.Components.TopMenu.UserMenu.UserMenuViewComponent), -1));
                         break;
-                    case "~/Themes/LeptonX/Layouts/Application/SideMenuLayout.cshtml":
+                    case LeptonXMvcLayouts.SideMenu:
                         context.Toolbar.Items.Insert(0, new ToolbarItem(typeof(Themes.LeptonX.Components.SideMenu.Toolbar.UserMenu.UserMenuViewComponent), -1));
                         break;
-                    case "~/Themes/LeptonX/Layouts/PublicWebsite/Default.cshtml":
+                    case LeptonXMvcLayouts.PublicWebsite:
                         context.Toolbar.Items.Insert(0, new ToolbarItem(typeof(Themes.LeptonX.Components.PublicWebsite.UserMenu.UserMenuViewComponent), -1));
                         break;
                 }
