@@ -25,7 +25,9 @@ namespace AspNetCoreGeneratedDocument
             // defaultErrorMessageKey must therefore match the component's InvokeAsync parameters,
             // and a mismatch fails at runtime, not at build time. "401Message" is a localization
             // key, not the text that is shown.
-            global::Microsoft.AspNetCore.Html.IHtmlContent __tmp = await Microsoft.AspNetCore.Mvc.Rendering.ViewComponentHelperExtensions.InvokeAsync<Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Views.Error.DefaultErrorComponent.LeptonXErrorViewComponent>(Component, 
+            // The component's output is written only after it finishes. If the component throws,
+            // nothing from it reaches the page.
+            Write(await Component.InvokeAsync<Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Views.Error.DefaultErrorComponent.LeptonXErrorViewComponent>(
 #nullable restore
 #line (2,30)-(2,92) 3 "Views\Error\401.cshtml"
 new { model = Model, defaultErrorMessageKey = "401Message" }
@@ -33,18 +35,7 @@ new { model = Model, defaultErrorMessageKey = "401Message" }
 #line default
 #line hidden
 #nullable disable
-            );
-            // The component's output is written only after it finishes. If the component throws,
-            // nothing from it reaches the page.
-            Write(
-#nullable restore
-#line (2,30)-(2,92) 3 "Views\Error\401.cshtml"
-                                                     __tmp
-
-#line default
-#line hidden
-#nullable disable
-            );
+            ));
         }
         #pragma warning restore 1998
         [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]

@@ -24,7 +24,9 @@ namespace AspNetCoreGeneratedDocument
             // The anonymous object's member names must match the component's InvokeAsync parameter
             // names, because binding is by name at runtime. "403Message" is looked up as a
             // localization key by the component.
-            global::Microsoft.AspNetCore.Html.IHtmlContent __tmp = await Microsoft.AspNetCore.Mvc.Rendering.ViewComponentHelperExtensions.InvokeAsync<Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Views.Error.DefaultErrorComponent.LeptonXErrorViewComponent>(Component, 
+            // Output is written only once the awaited component result is available. A failure
+            // inside the component therefore leaves nothing from it on the page.
+            Write(await Component.InvokeAsync<Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Views.Error.DefaultErrorComponent.LeptonXErrorViewComponent>(
 #nullable restore
 #line (2,30)-(2,92) 3 "Views\Error\403.cshtml"
 new { model = Model, defaultErrorMessageKey = "403Message" }
@@ -32,18 +34,7 @@ new { model = Model, defaultErrorMessageKey = "403Message" }
 #line default
 #line hidden
 #nullable disable
-            );
-            // Output is written only once the awaited component result is available. A failure
-            // inside the component therefore leaves nothing from it on the page.
-            Write(
-#nullable restore
-#line (2,30)-(2,92) 3 "Views\Error\403.cshtml"
-                                                     __tmp
-
-#line default
-#line hidden
-#nullable disable
-            );
+            ));
         }
         #pragma warning restore 1998
         [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]

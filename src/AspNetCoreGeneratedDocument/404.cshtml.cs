@@ -24,7 +24,9 @@ namespace AspNetCoreGeneratedDocument
             // The arguments bind to the component by name. Renaming model or
             // defaultErrorMessageKey breaks the call without a build error. "404Message" is passed
             // as a localization key, not as display text.
-            global::Microsoft.AspNetCore.Html.IHtmlContent __tmp = await Microsoft.AspNetCore.Mvc.Rendering.ViewComponentHelperExtensions.InvokeAsync<Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Views.Error.DefaultErrorComponent.LeptonXErrorViewComponent>(Component, 
+            // The component result is awaited first and only then written. If the component
+            // throws, it contributes nothing to the output.
+            Write(await Component.InvokeAsync<Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Views.Error.DefaultErrorComponent.LeptonXErrorViewComponent>(
 #nullable restore
 #line (2,30)-(2,92) 3 "Views\Error\404.cshtml"
 new { model = Model, defaultErrorMessageKey = "404Message" }
@@ -32,18 +34,7 @@ new { model = Model, defaultErrorMessageKey = "404Message" }
 #line default
 #line hidden
 #nullable disable
-            );
-            // The component result is awaited first and only then written. If the component
-            // throws, it contributes nothing to the output.
-            Write(
-#nullable restore
-#line (2,30)-(2,92) 3 "Views\Error\404.cshtml"
-                                                     __tmp
-
-#line default
-#line hidden
-#nullable disable
-            );
+            ));
         }
         #pragma warning restore 1998
         [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]

@@ -24,7 +24,9 @@ namespace AspNetCoreGeneratedDocument
             // model and defaultErrorMessageKey must match the component's InvokeAsync parameter
             // names, because binding is by name at runtime. "500Message" is a localization key
             // that the component resolves.
-            global::Microsoft.AspNetCore.Html.IHtmlContent __tmp = await Microsoft.AspNetCore.Mvc.Rendering.ViewComponentHelperExtensions.InvokeAsync<Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Views.Error.DefaultErrorComponent.LeptonXErrorViewComponent>(Component, 
+            // Writing happens only after the component has completed. An exception inside the
+            // component means none of its markup is emitted.
+            Write(await Component.InvokeAsync<Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Views.Error.DefaultErrorComponent.LeptonXErrorViewComponent>(
 #nullable restore
 #line (2,30)-(2,92) 3 "Views\Error\500.cshtml"
 new { model = Model, defaultErrorMessageKey = "500Message" }
@@ -32,18 +34,7 @@ new { model = Model, defaultErrorMessageKey = "500Message" }
 #line default
 #line hidden
 #nullable disable
-            );
-            // Writing happens only after the component has completed. An exception inside the
-            // component means none of its markup is emitted.
-            Write(
-#nullable restore
-#line (2,30)-(2,92) 3 "Views\Error\500.cshtml"
-                                                     __tmp
-
-#line default
-#line hidden
-#nullable disable
-            );
+            ));
         }
         #pragma warning restore 1998
         [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]

@@ -23,7 +23,9 @@ namespace AspNetCoreGeneratedDocument
             // The member names bind by name to the component's parameters, and a mismatch fails
             // only at runtime. "Error" is a localization key, so it must exist in the resource the
             // component reads.
-            global::Microsoft.AspNetCore.Html.IHtmlContent __tmp = await Microsoft.AspNetCore.Mvc.Rendering.ViewComponentHelperExtensions.InvokeAsync<Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Views.Error.DefaultErrorComponent.LeptonXErrorViewComponent>(Component, 
+            // The result is written only after the component completes. A failure in the component
+            // leaves nothing from it in the output.
+            Write(await Component.InvokeAsync<Volo.Abp.AspNetCore.Mvc.UI.Theme.LeptonX.Views.Error.DefaultErrorComponent.LeptonXErrorViewComponent>(
 #nullable restore
 #line (1,30)-(1,90) 3 "Views\Error\Default.cshtml"
 new { model = Model, defaultErrorMessageKey = "Error" }
@@ -31,18 +33,7 @@ new { model = Model, defaultErrorMessageKey = "Error" }
 #line default
 #line hidden
 #nullable disable
-            );
-            // The result is written only after the component completes. A failure in the component
-            // leaves nothing from it in the output.
-            Write(
-#nullable restore
-#line (1,30)-(1,90) 3 "Views\Error\Default.cshtml"
-                                                 __tmp
-
-#line default
-#line hidden
-#nullable disable
-            );
+            ));
         }
         #pragma warning restore 1998
         [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
