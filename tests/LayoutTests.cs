@@ -18,7 +18,7 @@ public class LayoutTests
     }
 
     [Fact]
-    public async Task Home_page_is_framed_by_the_side_menu_layout()
+    public async Task Home_page_is_framed_by_the_side_menu_layout_with_the_menu_the_toolbar_and_the_scripts()
     {
         using var factory = TestHost.Create();
 
@@ -26,15 +26,6 @@ public class LayoutTests
 
         Assert.Contains("<body class=\"lpx-side-menu-layout\">", html);
         Assert.Contains("<h1>Welcome</h1>", html);
-    }
-
-    [Fact]
-    public async Task Side_menu_page_has_the_menu_the_toolbar_and_the_scripts()
-    {
-        using var factory = TestHost.Create();
-
-        var html = await factory.CreateClient().GetStringAsync("/");
-
         Assert.Contains("dropdown-toggle\" role=\"button\" href=\"#\" data-bs-toggle=\"dropdown\" aria-expanded=\"false\">\r\n\t\t\t\tProducts", html);
         Assert.Contains("<span class=\"lpx-menu-item-text hidden-in-hover-trigger\">Reports</span>", html);
         Assert.Contains("<ul class=\"lpx-inner-menu hidden-in-hover-trigger lpx-menu-flex\">", html);
